@@ -312,6 +312,12 @@ namespace EvneRa.Admin
                 // Return details of the error
                 throw new Exception("Could not send mail message! Please verify email server details and username/password. Internal message: " + e.Message);
             }
+            finally
+            {
+                // Release the connection and the message
+                smtpClient.Dispose();
+                message.Dispose();
+            }
             return true;
         }
 
@@ -336,6 +342,7 @@ namespace EvneRa.Admin
                     catch (Exception)
                     {
                         MessageBox.Show("Invalid logo image contents!  Please add correct logo image type (PNG or JPG).");
+                        _logoBytes = null;
                     }
 
                 }
@@ -356,7 +363,11 @@ namespace EvneRa.Admin
             {
                 LogoBytes = File.ReadAllBytes(openFileDialog1.FileName);
 
-                File.WriteAllBytes(programDataFolder + "/Ixrivo/Reports/Logo.jpg", LogoBytes);
+                // Only a valid image is kept as the logo
+                if (LogoBytes != null)
+                {
+                    File.WriteAllBytes(programDataFolder + "/Ixrivo/Reports/Logo.jpg", LogoBytes);
+                }
                
             }
         }
@@ -499,7 +510,7 @@ namespace EvneRa.Admin
 
             }
             
-            saveConfiguration();
+            MessageBox.Show(saveConfiguration());
         }
 
         private void serverTextBox_TextChanged(object sender, EventArgs e)
@@ -744,7 +755,11 @@ namespace EvneRa.Admin
             var path = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
             // Save the configuration for the report service executable
-            saveConfiguration();
+            var isSaved = saveConfiguration();
+            if (isSaved != "Your configuration has been successfully saved!")
+            {
+                MessageBox.Show(isSaved);
+            }
 
             // Connecting to the report service executable file
             using (Process p = new Process())
