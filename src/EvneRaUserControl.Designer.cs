@@ -527,7 +527,7 @@ namespace EvneRa.Admin
             this.button2.TabIndex = 9998;
             this.button2.Text = "Save and send test report";
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.sendTestEmail_Button);
+            this.button2.Click += new System.EventHandler(this.sendTestReport_Button);
             // 
             // labelFilter2
             // 

@@ -397,7 +397,7 @@ namespace EvneRa.Admin
         /// Sends test report and scheduled reports. 
         /// Confirms that the program is now configured.
         /// </summary>
-        private void sendTestEmail_Button(object sender, EventArgs e)
+        private void sendTestReport_Button(object sender, EventArgs e)
         {
             // Save the last report before sending the test report
             if(reportList.Count > 0 && comboBox1.SelectedIndex >= 0  && reportList.Count >= comboBox1.SelectedIndex - 1)
