@@ -239,11 +239,10 @@ namespace EvneRa.Admin
                 // Write the report configurations
                 foreach (var item in reportList)
                 {
-                    toWrite.AddRange(item.ToArray());
+                    toWrite.AddRange(item);
                 }
-                string[] toWriteA = toWrite.ToArray();
                 // Write to file
-                System.IO.File.WriteAllLines(this.programDataFolder + "\\Ixrivo\\Reports\\configs.txt", toWriteA);
+                System.IO.File.WriteAllLines(this.programDataFolder + "\\Ixrivo\\Reports\\configs.txt", toWrite);
 
                 return "Your configuration has been successfully saved!";
             }
